@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using Jalbeno.WCF.Common.Contracts.DataContracts;
-using Jalbeno.WCF.MonthReportService.Contracts.DataContracts;
 using System.IO;
 
 namespace Jalbeno.WCF.MonthReportService.Contracts.MessageContracts
